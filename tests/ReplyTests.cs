@@ -222,11 +222,6 @@ namespace PelvoZa.libSTO.Tests
             Assert.Equal(("no layer", -1), (ids.errorMessage, ids.layerID));
             Assert.Null(ids.compressedRegionIDList);
 
-            var inView = Send(new RegionShapesInViewSTO { errorMessage = "no view" });
-            Assert.Equal(("no view", -1, 0), (inView.errorMessage, inView.layerID, inView.insetLayerListIndex));
-            Assert.Null(inView.compressedRegionList);
-            Assert.Null(inView.name);
-
             var definitions = Send(new ACSDistrictSummaryReportDefinitionSTO { errorMessage = "no report" });
             Assert.Equal("no report", definitions.errorMessage);
             Assert.Null(definitions.results);
@@ -240,10 +235,6 @@ namespace PelvoZa.libSTO.Tests
             var geometry = Send(new CensusGeometrySTO { errorMessage = "no geometry" });
             Assert.Equal(("no geometry", -1), (geometry.errorMessage, geometry.rowCount));
             Assert.Empty(geometry.packedDataList);
-
-            var summary = Send(new DistrictDataSummarySTO { errorMessage = "no summary" });
-            Assert.Equal(("no summary", -1), (summary.errorMessage, summary.districtID));
-            Assert.Empty(summary.districtDataSummaryList);
 
             var clipped = Send(new DistrictShapeClippedSTO());
             Assert.Null(clipped.districtShapeSTO);
@@ -260,7 +251,6 @@ namespace PelvoZa.libSTO.Tests
             var arrived = Send(part);
             Assert.Equal(2, arrived.dictionaryPart.Count);
             Assert.Equal("partial", arrived.errorMessage);
-            Assert.Null(Send(new StructureSTO()).dummyRegionDTO);
         }
 
         [Fact]

@@ -14,20 +14,23 @@ namespace PelvoZa.libSTO.Tests
     /// </summary>
     public class ReplyTests
     {
+        private static MemoryStream Write<T>(T reply)
+        {
+            var wire = new MemoryStream();
+            new DataContractSerializer(typeof(T)).WriteObject(wire, reply);
+            wire.Position = 0;
+            return wire;
+        }
+
         private static T Send<T>(T reply)
         {
-            var serializer = new DataContractSerializer(typeof(T));
-            using var wire = new MemoryStream();
-            serializer.WriteObject(wire, reply);
-            wire.Position = 0;
-            return (T)serializer.ReadObject(wire);
+            using var wire = Write(reply);
+            return (T)new DataContractSerializer(typeof(T)).ReadObject(wire);
         }
 
         private static string Xml<T>(T reply)
         {
-            using var wire = new MemoryStream();
-            new DataContractSerializer(typeof(T)).WriteObject(wire, reply);
-            return System.Text.Encoding.UTF8.GetString(wire.ToArray());
+            return System.Text.Encoding.UTF8.GetString(Write(reply).ToArray());
         }
 
         [Fact]

@@ -8,6 +8,7 @@ namespace PelvoZa.libSTO
     /// <summary>
     /// Result container holding parts of a data dictionary, along with an error message.
     /// </summary>
+    [DataContract]
     public class DataDictionaryPartSTO
     {
         private List<DataDictionaryPartDTO> _dictionaryPart;

@@ -168,11 +168,16 @@ namespace PelvoZa.libSTO.Tests
             var denominators = new DataDictionaryDenominatorSTO();
             denominators.denominator.Add(new DataDictionaryDenominatorDTO());
             denominators.denominator.Add(new DataDictionaryDenominatorDTO());
+            var part = new DataDictionaryPartSTO { errorMessage = "partial" };
+            part.dictionaryPart.Add(new DataDictionaryPartDTO());
 
             var arrived = Send(dictionary);
             Assert.Equal(8, arrived.layerID);
             Assert.Single(arrived.dictionary);
             Assert.Equal(2, Send(denominators).denominator.Count);
+            var partArrived = Send(part);
+            Assert.Single(partArrived.dictionaryPart);
+            Assert.Equal("partial", partArrived.errorMessage);
         }
 
         [Fact]
@@ -242,18 +247,6 @@ namespace PelvoZa.libSTO.Tests
             var clipped = Send(new DistrictShapeClippedSTO());
             Assert.Null(clipped.districtShapeSTO);
             Assert.Null(clipped.compressedShapeList);
-        }
-
-        [Fact]
-        public void TypesWithoutDataContractStillCarryTheirMembers()
-        {
-            var part = new DataDictionaryPartSTO { errorMessage = "partial" };
-            part.dictionaryPart.Add(new DataDictionaryPartDTO());
-            part.dictionaryPart.Add(new DataDictionaryPartDTO());
-
-            var arrived = Send(part);
-            Assert.Equal(2, arrived.dictionaryPart.Count);
-            Assert.Equal("partial", arrived.errorMessage);
         }
 
         [Fact]

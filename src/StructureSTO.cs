@@ -12,14 +12,14 @@ namespace PelvoZa.libSTO
         /// <summary>
         /// The constructor sets nothing, so all four members stay null unless they are assigned.
         /// </summary>
-        private PelvoZa.libSvDTO.FileInfoDTO _dummyFileInfoDTO;
+        private FileInfoDTO _dummyFileInfoDTO;
         private CensusGeometryListDTO _dummyRecordCensusGeometryListDTO;
         private ACSDistrictSummaryReportDefinitionListDTO _dummyACSDistrictSummaryReportDefinitionListDTO;
         private RegionDTO _dummyRegionDTO;
 
 
         [DataMember]
-        public PelvoZa.libSvDTO.FileInfoDTO dummyFileInfoDTO
+        public FileInfoDTO dummyFileInfoDTO
         {
             get { return _dummyFileInfoDTO; }
             set { _dummyFileInfoDTO = value; }
@@ -47,7 +47,7 @@ namespace PelvoZa.libSTO
 
 
         [DataMember]
-        public PelvoZa.libSvDTO.RegionDTO dummyRegionDTO
+        public RegionDTO dummyRegionDTO
         {
             get { return _dummyRegionDTO; }
             set { _dummyRegionDTO = value; }
